@@ -12,5 +12,17 @@ namespace OlympiaSpeedUp.Properties {
                 return defaultInstance;
             }
         }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool TransparentTheme {
+            get {
+                return ((bool)(this["TransparentTheme"]));
+            }
+            set {
+                this["TransparentTheme"] = value;
+            }
+        }
     }
 }

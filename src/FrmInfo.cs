@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace OlympiaSpeedUp
+{
+    public partial class FrmInfo : Form
+    {
+        public FrmInfo()
+        {
+            InitializeComponent();
+        }
+    }
+}
